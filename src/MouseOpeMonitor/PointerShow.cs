@@ -7,8 +7,8 @@ namespace MouseOpeMonitor
     {
         private Timer m_PointerShowTimer;
         private int m_iPointerShowSize;
-        private int m_iPointerShowSizeDef = 160;
-        private int m_iPointerShowSizeSub = 20;
+        private int m_iPointerShowSizeMax = 160;
+        private int m_iPointerShowSizeStep = 20;
         public PointerShow()
         {
             InitializeComponent();
@@ -39,9 +39,9 @@ namespace MouseOpeMonitor
 
             g.Dispose();
 
-            m_iPointerShowSize += m_iPointerShowSizeSub;
+            m_iPointerShowSize += m_iPointerShowSizeStep;
 
-            if (m_iPointerShowSize > m_iPointerShowSizeDef)
+            if (m_iPointerShowSize > m_iPointerShowSizeMax)
             {
                 m_PointerShowTimer.Stop();
                 Hide();
